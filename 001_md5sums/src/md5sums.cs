@@ -106,9 +106,8 @@ namespace md5sums
             {
                 foreach (string subDirectory in Directory.GetDirectories(directory))
                 {
-                    // A subfolder's last segment has no wildcard, so subfolders are listed with
-                    // the mask "*".
-                    Read(subDirectory);
+                    // Subfolders are listed with the same mask.
+                    Read(Path.Combine(subDirectory, filemask));
                 }
             }
         }
@@ -218,7 +217,6 @@ namespace md5sums
             if (isUNC)
             {
                 sb.Append(@"\\");
-                first = false;
             }
 
             for(int i = 0; i < parts.Length; i++)
