@@ -103,10 +103,15 @@ namespace Tests
         }
 
         [Fact]
-        public void MissingDirIsWarnedAndTheOthersHashed()
+        public void MissingDirOrFileIsWarnedAndTheOthersHashed()
         {
+            // A link to nothing is listed as a file that can't be opened.
+            Directory.CreateDirectory(Path.Combine(Root, "bad"));
+            Process.Start("ln", string.Format("-s '{0}' '{1}'", Path.Combine(Root, "gone"), Path.Combine(Root, "bad", "gone.txt"))).WaitForExit();
+            string[] lines = Run("", "nope", @"\\server\share", "bad", Path.Combine(Root, "other"));
+            Assert.Contains(lines, l => l.StartsWith("Sorry, unable to read file 'bad/gone.txt'"));
             Same(new[] { "Warning, nope doesn't exist...", "Warning, //server/share doesn't exist...", Line(ABC, "other/o.txt") },
-                Run("", "nope", @"\\server\share", Path.Combine(Root, "other")));
+                lines.Where(l => !l.StartsWith("Sorry")).ToArray());
         }
 
         [Fact]

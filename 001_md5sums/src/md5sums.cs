@@ -114,8 +114,16 @@ namespace md5sums
 
         private void Check(string filename)
         {
-            // Each line is the hash, then " - ", then the path as passed in.
-            Console.WriteLine(string.Format("{0} - {1}", CalculateMD5(filename), filename));
+            // Each line is the hash, then " - ", then the path as passed in. A file that can't be
+            // opened is reported and skipped.
+            try
+            {
+                Console.WriteLine(string.Format("{0} - {1}", CalculateMD5(filename), filename));
+            }
+            catch (Exception exc)
+            {
+                Console.WriteLine("Sorry, unable to read file '{0}': {1}.", filename, exc.Message);
+            }
         }
 
         private static string RemoveLastPathPart(string text)
