@@ -98,8 +98,7 @@ namespace md5sums
 
             foreach (string file in files)
             {
-                string filename = file;
-                Check(filename);
+                Check(file);
             }
             
             if (Recursive)
